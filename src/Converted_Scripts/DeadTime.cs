@@ -1,0 +1,17 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class DeadTime : MonoBehaviour {
+	public DeadTime()
+	{
+	}
+
+
+	public virtual new void Awake() {
+		Destroy(gameObject, deadTime);
+	}
+
+	public virtual new void Main() {
+	}
+
+}
