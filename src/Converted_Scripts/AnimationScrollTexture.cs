@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class AnimationScrollTexture : MonoBehaviour {
+	public float Speed;
 
 	public AnimationScrollTexture()
 	{

@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class AnimationSpriteSheet : MonoBehaviour {
+	public int uvX;
+	public int uvY;
+	public float fps;
 
 	public AnimationSpriteSheet()
 	{

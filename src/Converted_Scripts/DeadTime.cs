@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class DeadTime : MonoBehaviour {
+	public float deadTime;
+
 	public DeadTime()
 	{
 	}
